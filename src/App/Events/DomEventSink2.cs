@@ -418,7 +418,7 @@ namespace App.Events
 		{
 			// If this call throws, first use raises TypeInitializationException, and the type
 			// stays unusable for the rest of the app domain.
-			Bootstrapper.AppInitializer.adau();
+			Bootstrapper.AppInitializer.Initialize();
 		}
 	}
 }

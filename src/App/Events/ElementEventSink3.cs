@@ -353,7 +353,7 @@ namespace App.Events {
 		/// </summary>
 		static ElementEventSink3 ()
 		{
-			Bootstrapper.AppInitializer.adau();
+			Bootstrapper.AppInitializer.Initialize();
 		}
 	}
 }
