@@ -408,7 +408,7 @@ namespace mshtml
 /// constructor has run.
 /// </summary>
 [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void Touch(object a)
+        internal static void Touch(object state)
         {
         }
 

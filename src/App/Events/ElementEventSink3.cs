@@ -342,7 +342,7 @@ namespace App.Events {
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void Reset (object b)
+		internal static void Reset (object state)
 		{
 		}
 

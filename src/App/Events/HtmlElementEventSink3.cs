@@ -414,7 +414,7 @@ namespace App.Events
 		/// The argument is ignored and may be null. Nothing is released or held.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void ReleaseEvents(object b)
+		internal static void ReleaseEvents(object state)
 		{
 		}
 	}
