@@ -413,7 +413,7 @@ namespace App.Events
 		/// </summary>
 		static ElementEventSink7()
 		{
-			global::Bootstrapper.AppInitializer.Initialize();
+			Bootstrapper.AppInitializer.Initialize();
 		}
 	}
 }
